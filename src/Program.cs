@@ -16,12 +16,17 @@ namespace MU_WindowMode {
                 String str_NTAccount = Environment.UserDomainName + "\\" + Environment.UserName;
 
                 MutexSecurity secMutex = new MutexSecurity();
-                // Denies this user modify and synchronize rights on the mutex while still allowing
-                // permission read and change.
-                MutexAccessRule secRule1 = new MutexAccessRule(str_NTAccount, MutexRights.Modify | MutexRights.Synchronize, AccessControlType.Deny);
-                secMutex.AddAccessRule(secRule1);
-                secRule1 = new MutexAccessRule(str_NTAccount, MutexRights.ReadPermissions | MutexRights.ChangePermissions, AccessControlType.Allow);
-                secMutex.AddAccessRule(secRule1);
+                try {
+                    // Denies this user modify and synchronize rights on the mutex while still allowing
+                    // permission read and change.
+                    MutexAccessRule secRule1 = new MutexAccessRule(str_NTAccount, MutexRights.Modify | MutexRights.Synchronize, AccessControlType.Deny);
+                    secMutex.AddAccessRule(secRule1);
+                    secRule1 = new MutexAccessRule(str_NTAccount, MutexRights.ReadPermissions | MutexRights.ChangePermissions, AccessControlType.Allow);
+                    secMutex.AddAccessRule(secRule1);
+                } catch (System.Security.Principal.IdentityNotMappedException) {
+                    // The account cannot be mapped (so under Mono): the mutex keeps its default security.
+                    secMutex = null;
+                }
 
                 // Named, system-wide mutex; createdNew tells whether this process made it or found
                 // an existing one.

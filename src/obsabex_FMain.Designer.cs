@@ -294,6 +294,7 @@ namespace MU_WindowMode
             // cb_hwas
             // 
             this.cb_hwas.AutoSize = true;
+            this.cb_hwas.Checked = true;
             this.cb_hwas.Location = new System.Drawing.Point(9, 43);
             this.cb_hwas.Name = "cb_hwas";
             this.cb_hwas.Size = new System.Drawing.Size(139, 17);
