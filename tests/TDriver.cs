@@ -39,9 +39,8 @@ namespace MU_WindowMode.Tests {
         }
 
         public static void Set(String Key, String Name, int Value) {
-            using (RegistryKey rKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Key)) {
-                rKey.SetValue(Name, Value, RegistryValueKind.DWord);
-            }
+            String error;
+            Assert.True(TRegistry.SetValue(0, Key, Name, Value, out error), error);
         }
 
         public static object Get(String Name) {
