@@ -50,13 +50,14 @@ namespace MU_WindowMode.Tests {
         }
 
         /// <summary>
-        /// closes what an earlier failed test left open, since the form holds the library file
+        /// closes what an earlier failed test left open, since the form holds the library file, and
+        /// opens the form on the given display modes
         /// </summary>
-        public static obsabex_FMain Open() {
+        public static obsabex_FMain Open(String Display = Modes) {
             while (Application.OpenForms.Count > 0) {
                 Application.OpenForms[0].Dispose();
             }
-            Environment.SetEnvironmentVariable("USER32_STUB_MODES", Modes);
+            Environment.SetEnvironmentVariable("USER32_STUB_MODES", Display);
             TSettings.General.IsHookStart = false;
             obsabex_FMain form = new obsabex_FMain();
             form.Show();
