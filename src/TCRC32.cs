@@ -15,7 +15,7 @@ namespace MU_WindowMode {
         public TCRC32() {
             // Reflected form of the standard CRC-32 polynomial, so bits are processed low bit
             // first.
-            UInt32 dwPolysnomial = 0xEDB88320;
+            UInt32 dwPolynomial = 0xEDB88320;
             crc32Table = new UInt32[256];
             for (UInt32 i = 0; i < 256; i++) {
                 UInt32 dwCrc;
@@ -24,7 +24,7 @@ namespace MU_WindowMode {
                 // Eight shifts, one per bit of the table index byte.
                 for (UInt32 j = 8; j > 0; j--) {
                     if ((dwCrc & 1) == 1) {
-                        dwCrc = (dwCrc >> 1) ^ dwPolysnomial;
+                        dwCrc = (dwCrc >> 1) ^ dwPolynomial;
                     } else {
                         dwCrc >>= 1;
                     }

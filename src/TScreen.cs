@@ -6,7 +6,7 @@ namespace MU_WindowMode {
         /// the current mode of the primary display; zeros when it cannot be read
         /// </summary>
         public static void GetPrimaryScreenPar(out int Width, out int Height, out int ColorDepth, out int RefreshRate) {
-            DEVMODE1 devmode = TResolution.NewDevMode();
+            DEVMODE devmode = TResolution.NewDevMode();
             TResolution.EnumDisplaySettings(null, TResolution.ENUM_CURRENT_SETTINGS, ref devmode);
             Width = devmode.dmPelsWidth;
             Height = devmode.dmPelsHeight;

@@ -6,7 +6,7 @@
 #include <stdlib.h>
 #include <string.h>
 
-/* Win32 DEVMODEA, the layout of DEVMODE1 in src/TResolution.cs. */
+/* Win32 DEVMODEA, the layout of DEVMODE in src/TResolution.cs. */
 typedef struct {
     char dmDeviceName[32];
     unsigned short dmSpecVersion, dmDriverVersion, dmSize, dmDriverExtra;
