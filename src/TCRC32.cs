@@ -39,9 +39,8 @@ namespace MU_WindowMode {
             // returns 0.
             UInt32 crc32Result = 0xFFFFFFFF;
             Byte[] buffer = new Byte[BUFFER_SIZE];
-            int bufferSize = BUFFER_SIZE;
 
-            int readSize = stream.Read(buffer, 0, bufferSize);
+            int readSize = stream.Read(buffer, 0, BUFFER_SIZE);
             while (readSize > 0) {
                 for (int i = 0; i < readSize; i++) {
                     // Low byte of the register xor the data byte picks the table entry; the rest
@@ -50,7 +49,7 @@ namespace MU_WindowMode {
                     ^ crc32Table[(buffer[i]) ^ ((crc32Result) & 0x000000FF)]);
                 }
 
-                readSize = stream.Read(buffer, 0, bufferSize);
+                readSize = stream.Read(buffer, 0, BUFFER_SIZE);
             }
 
             // Only the low 32 bits are ever set, although the return type is 64-bit.
@@ -68,7 +67,7 @@ namespace MU_WindowMode {
             try {
                 fs = new FileStream(FPath, FileMode.Open, FileAccess.Read);
                 if (fs != null) {
-                    crc32Out = CalcCRC32((Stream)fs);
+                    crc32Out = CalcCRC32(fs);
                 }
                 fs.Close();
             } catch (Exception ex) {
